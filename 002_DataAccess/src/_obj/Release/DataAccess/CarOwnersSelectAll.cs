@@ -1,0 +1,27 @@
+using System.Data.SqlClient;
+using System.Configuration;
+using ESpace.DALibrary;
+using ESpace.DALibrary.SqlServer;
+
+namespace VELNOLIA.DataAccess
+{
+    /// <summary>
+    /// Stored Procedure[CarOwnersSelectAll]
+    /// </summary>
+    public class CarOwnersSelectAll: DataAccessBase
+    {
+        public CarOwnersSelectAll()
+        {
+			base.EncryptMethod = Alogrim.SymmProvEnum.TRIPLEDES;
+			base.Key = "123";
+			base.IV = "abc";
+            base.ConnectionString = ConfigurationManager.AppSettings["kygl2"];
+            base.InitCommand("[dbo].[CarOwnersSelectAll]");
+			ConfigParameter();
+		}	
+
+		public void ConfigParameter()
+		{
+		}
+	}
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Data.SqlClient;
+
+using ESpace.DALibrary.SqlServer;
+using System.Data;
+using System.Configuration;
+
+
+namespace VELNOLIA.Passport.DataAccess
+{
+	/// <summary>
+	/// 数据访问层：Admin数据表Right_Group操作类
+	/// </summary>
+	public class Right_GroupInsert : DataAccessBase
+	{
+		/// <summary>
+		/// 构造函数：创建Right_GroupInsert类的新实例
+		/// </summary>
+		public Right_GroupInsert()
+		{
+            this.EncryptMethod = ESpace.DALibrary.Alogrim.SymmProvEnum.RC2;
+            this.Key = "1234"; 
+            this.IV = "1234";
+            this.ConnectionString = ConfigurationManager.AppSettings["Passport"];
+            this.InitCommand("[dbo].[Right_GroupInsert]");
+            this.ConfigParameter();
+        }
+
+		#region 参数及其属性
+
+		private SqlParameter paramGroupID;
+		private SqlParameter paramRightID;
+		private SqlParameter paramCreateTime;
+		private SqlParameter paramCreateUser;
+        /// <summary>
+        /// GroupID
+        /// </summary>
+        public Int32  GroupID
+        {
+            get
+            {
+				return  (Int32 ) this.paramGroupID.Value;
+            }
+			set
+			{
+				this.paramGroupID.Value = value;
+			}
+        }        
+		/// <summary>
+        /// RightID
+        /// </summary>
+        public Int32  RightID
+        {
+            get
+            {
+				return  (Int32 ) this.paramRightID.Value;
+            }
+			set
+			{
+				this.paramRightID.Value = value;
+			}
+        }        
+		/// <summary>
+        /// CreateTime
+        /// </summary>
+        public DateTime  CreateTime
+        {
+            get
+            {
+				return  (DateTime ) this.paramCreateTime.Value;
+            }
+			set
+			{
+				this.paramCreateTime.Value = value;
+			}
+        }        
+		/// <summary>
+        /// CreateUser
+        /// </summary>
+        public Int32  CreateUser
+        {
+            get
+            {
+				return  (Int32 ) this.paramCreateUser.Value;
+            }
+			set
+			{
+				this.paramCreateUser.Value = value;
+			}
+        }        
+		#endregion
+
+
+		#region 配置参数
+
+		/// <summary>
+		/// 配置参数
+		/// </summary>
+		public void ConfigParameter()
+		{
+			this.paramGroupID = new SqlParameter();
+			this.paramGroupID.ParameterName = "@GroupID";
+			this.paramGroupID.SqlDbType = SqlDbType.Int;
+			this.paramGroupID.Precision = ((System.Byte)(10));
+			this.paramGroupID.Scale = ((System.Byte)(0));
+			this.paramGroupID.Direction = ParameterDirection.Input;
+            this.paramGroupID.Value = DBNull.Value;
+			sqlComm.Parameters.Add(this.paramGroupID);
+			this.paramRightID = new SqlParameter();
+			this.paramRightID.ParameterName = "@RightID";
+			this.paramRightID.SqlDbType = SqlDbType.Int;
+			this.paramRightID.Precision = ((System.Byte)(10));
+			this.paramRightID.Scale = ((System.Byte)(0));
+			this.paramRightID.Direction = ParameterDirection.Input;
+            this.paramRightID.Value = DBNull.Value;
+			sqlComm.Parameters.Add(this.paramRightID);
+			this.paramCreateTime = new SqlParameter();
+			this.paramCreateTime.ParameterName = "@CreateTime";
+			this.paramCreateTime.SqlDbType = SqlDbType.DateTime;
+			this.paramCreateTime.Size = 16;
+			this.paramCreateTime.Scale = ((System.Byte)(3));
+			this.paramCreateTime.Direction = ParameterDirection.Input;
+            this.paramCreateTime.Value = DBNull.Value;
+			sqlComm.Parameters.Add(this.paramCreateTime);
+			this.paramCreateUser = new SqlParameter();
+			this.paramCreateUser.ParameterName = "@CreateUser";
+			this.paramCreateUser.SqlDbType = SqlDbType.Int;
+			this.paramCreateUser.Precision = ((System.Byte)(10));
+			this.paramCreateUser.Scale = ((System.Byte)(0));
+			this.paramCreateUser.Direction = ParameterDirection.Input;
+            this.paramCreateUser.Value = DBNull.Value;
+			sqlComm.Parameters.Add(this.paramCreateUser);
+		}
+
+		#endregion
+    }
+}

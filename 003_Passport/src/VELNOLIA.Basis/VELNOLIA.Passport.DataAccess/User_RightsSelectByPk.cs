@@ -1,0 +1,84 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Configuration;
+using ESpace.DALibrary.SqlServer;
+
+namespace VELNOLIA.Passport.DataAccess
+
+{
+    /// <summary>
+    /// User_RightsSelectByPk
+    /// </summary>
+    public class User_RightsSelectByPk : DataAccessBase
+    {
+        #region Fields
+
+        //System.Data.SqlDbType.Int,10,0
+        private SqlParameter paramUserID = null; 		//@UserID
+        //System.Data.SqlDbType.Int,10,0
+        private SqlParameter paramRightID = null; 		//@RightID
+
+        #endregion
+
+        #region Constructor
+
+        public User_RightsSelectByPk()
+        {
+            EncryptMethod = ESpace.DALibrary.Alogrim.SymmProvEnum.DES;
+            Key = "1234";
+            IV = "1234";
+            ConnectionString = ConfigurationManager.AppSettings["Passport"];
+
+            InitCommand("[dbo].[User_RightsSelectByPk]");
+            ConfigParameter();
+        }
+
+        #endregion
+
+        #region Properties
+
+        //System.Int32, size:10, precision:10, scale:0
+        public int UserID
+        {
+            get { return (int)paramUserID.Value; }
+            set { paramUserID.Value = value; }
+        }
+
+        //System.Int32, size:10, precision:10, scale:0
+        public int RightID
+        {
+            get { return (int)paramRightID.Value; }
+            set { paramRightID.Value = value; }
+        }
+
+        #endregion
+
+        #region Methods
+
+        public void ConfigParameter()
+        {
+            paramUserID = new SqlParameter();
+            paramUserID.ParameterName = "@UserID";
+            paramUserID.SqlDbType = SqlDbType.Int;
+            paramUserID.Precision = 10;
+            paramUserID.Scale = 0;
+            paramUserID.Direction = ParameterDirection.Input;
+            paramUserID.Value = DBNull.Value;
+            sqlComm.Parameters.Add(paramUserID);
+
+            paramRightID = new SqlParameter();
+            paramRightID.ParameterName = "@RightID";
+            paramRightID.SqlDbType = SqlDbType.Int;
+            paramRightID.Precision = 10;
+            paramRightID.Scale = 0;
+            paramRightID.Direction = ParameterDirection.Input;
+            paramRightID.Value = DBNull.Value;
+            sqlComm.Parameters.Add(paramRightID);
+        }
+
+    	#endregion
+
+    }
+
+}

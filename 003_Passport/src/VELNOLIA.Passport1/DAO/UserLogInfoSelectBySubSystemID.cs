@@ -1,0 +1,66 @@
+using System;
+using System.Data;
+using System.Configuration;
+using System.Data.SqlClient;
+using ESpace.DALibrary.SqlServer;
+
+namespace VELNOLIA.Passport.DataAccess
+{
+	/// <summary>
+	/// UserLogInfoSelectBySubSystemID
+	///		[dbo].[UserLogInfoSelectBySubSystemID]
+	/// </summary>
+	public class UserLogInfoSelectBySubSystemID : DataAccessBase
+	{
+		#region Private Members
+	
+		private SqlParameter paramSubSystemID;
+		#endregion
+
+		#region Constructors
+		
+		// Default constructor
+		public  UserLogInfoSelectBySubSystemID()
+		{
+			EncryptMethod = ESpace.DALibrary.Alogrim.SymmProvEnum.DES;
+			Key = "YOUR_ENCRYPTION_KEY";
+			IV = "YOUR_ENCRYPTION_IV";
+			ConnectionString = ConfigurationManager.AppSettings["Passport"];
+
+			// Configure the SqlCommand object and parameters.
+			InitCommand("[dbo].[UserLogInfoSelectBySubSystemID]");
+
+			ConfigParameter();
+		}
+		#endregion
+
+		#region Public Properties
+		
+		public string SubSystemID
+		{ 
+			set{paramSubSystemID.Value = value;}
+			get{return (string)(paramSubSystemID.Value);}
+		}
+		#endregion
+
+		#region Public Methods
+
+		/// <summary>
+		/// Configures the Parameters for the Stored Procedure
+		/// </summary>
+		public void ConfigParameter()
+		{
+			// @SubSystemID - type:VarChar  ,size:1, scale:0
+			paramSubSystemID = new SqlParameter();
+			paramSubSystemID.ParameterName = "@SubSystemID";
+			paramSubSystemID.SqlDbType = SqlDbType.VarChar;
+			paramSubSystemID.Size = ((System.Int32)(1));
+			paramSubSystemID.Direction = ParameterDirection.Input;
+			paramSubSystemID.Value = DBNull.Value;
+			sqlComm.Parameters.Add(paramSubSystemID);
+			
+		}		
+
+		#endregion
+	}
+}//end of namespace
