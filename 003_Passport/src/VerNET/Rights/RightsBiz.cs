@@ -65,7 +65,7 @@ namespace VELNOLIA.Passport
      
          public static DataTable  GetRightsBySubSystemID(string SubSystemID)
         {
-            RightsSelectBySubSystemID da =new RightsSelectBySubSystemID();
+            RightsSelectBySubSystemIDA da =new RightsSelectBySubSystemIDA();
             da.SubSystemID =SubSystemID;
             return da.ExecuteDataTable();
         }

@@ -16,7 +16,7 @@ namespace VELNOLIA.DataAccess
 
         public CarDelete()
         {
-			base.EncryptMethod = Alogrim.SymmProvEnum.TRIPLEDES;
+			base.EncryptMethod = ESpace.DALibrary.Alogrim.SymmProvEnum.TRIPLEDES;
 			base.Key = "123";
 			base.IV = "abc";
             base.ConnectionString = ConfigurationManager.AppSettings["kygl2"];

@@ -12,7 +12,7 @@ namespace VELNOLIA.DataAccess
     {
         public CarOwnersSelectAll()
         {
-			base.EncryptMethod = Alogrim.SymmProvEnum.TRIPLEDES;
+			base.EncryptMethod = ESpace.DALibrary.Alogrim.SymmProvEnum.TRIPLEDES;
 			base.Key = "123";
 			base.IV = "abc";
             base.ConnectionString = ConfigurationManager.AppSettings["kygl2"];
