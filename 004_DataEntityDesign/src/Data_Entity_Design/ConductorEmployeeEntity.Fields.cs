@@ -26,12 +26,6 @@ namespace VELNOLIA.DataEntity
         private DateTime _UpdateDateTime;
         private short _Flag;
         private DateTime _FlagDateTime;
-        private DateTime _IllegalDateTime;
-        private string _IllegalAddress;
-        private string _IllegalContent;
-        private string _ProcessMan;
-        private string _ProcessResult;
-        private string _BusLicense;
 
         #endregion
     }
