@@ -51,8 +51,11 @@ namespace SqlServerStandIn
 			using (client)
 			{
 				try { new TdsConnection(client.GetStream(), engine).Run(); }
-				catch (IOException) { }
-				catch (ObjectDisposedException) { }
+				catch (Exception e)
+				{
+					if (!(e is IOException) && !(e is ObjectDisposedException))
+						Console.Error.WriteLine("SQL Server stand-in: " + e.Message);
+				}
 			}
 		}
 	}
@@ -216,14 +219,15 @@ namespace SqlServerStandIn
 
 		byte[] Rpc(byte[] message)
 		{
-			RpcReader r = new RpcReader(message);
-			string procName = r.ProcName();
-			List<ProcArgument> arguments = new List<ProcArgument>();
-			while (r.HasMore)
-				arguments.Add(r.Argument());
 			TokenWriter w = new TokenWriter();
+			string procName = "";
 			try
 			{
+				RpcReader r = new RpcReader(message);
+				procName = r.ProcName();
+				List<ProcArgument> arguments = new List<ProcArgument>();
+				while (r.HasMore)
+					arguments.Add(r.Argument());
 				ProcResult result = engine.ExecuteProcedure(procName, arguments);
 				foreach (object item in result.Results)
 					w.Result(item, 0xFF);
@@ -347,6 +351,24 @@ namespace SqlServerStandIn
 						pos += 5;
 					byte[] data = maxLength == 0xFFFF ? Plp() : Short();
 					if (data == null) return null;
+					return encoding == null ? (object)data : encoding.GetString(data);
+				}
+				case 0x23: case 0x63: case 0x22: // TEXT, NTEXT, IMAGE
+				{
+					pos += 4;
+					Encoding encoding = null;
+					if (type == 0x63)
+						encoding = Encoding.Unicode;
+					else if (type == 0x23)
+						encoding = CollationEncoding(BitConverter.ToInt32(m, pos) & 0xFFFFF);
+					if (type != 0x22)
+						pos += 5;
+					int length = BitConverter.ToInt32(m, pos);
+					pos += 4;
+					if (length == -1) return null;
+					byte[] data = new byte[length];
+					Buffer.BlockCopy(m, pos, data, 0, length);
+					pos += length;
 					return encoding == null ? (object)data : encoding.GetString(data);
 				}
 				default:
