@@ -2,7 +2,8 @@
 // Scripts are split into batches on GO; CREATE TABLE goes into SQLite, CREATE PROCEDURE is
 // kept and run statement by statement when called. The subset it runs: DECLARE, SET,
 // SELECT @v = ..., INSERT/UPDATE/DELETE/SELECT (joins, subqueries, UNION, CTEs),
-// EXEC('text' + @v), OFFSET/FETCH, SCOPE_IDENTITY(), GETDATE(), ISNULL, [dbo]. prefixes.
+// EXEC('text' + @v), OFFSET/FETCH, SCOPE_IDENTITY(), GETDATE(), ISNULL, CONVERT(varchar(n), x, 121)
+// (datetimes are kept in that form), [dbo]. prefixes.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -331,6 +332,7 @@ namespace SqlServerStandIn
 			string s = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", I);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
 			s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "strftime('%Y-%m-%d %H:%M:%f','now','localtime')", I);
+			s = Regex.Replace(s, @"\bCONVERT\s*\(\s*n?varchar\s*\(\s*\d+\s*\)\s*,\s*(.+?)\s*,\s*121\s*\)", "$1", I);
 			s = Regex.Replace(s, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", I);
 			s = Regex.Replace(s, @"\bOFFSET\s+(.+?)\s+ROWS\s+FETCH\s+NEXT\s+(.+?)\s+ROWS\s+ONLY", "LIMIT $2 OFFSET $1", I | RegexOptions.Singleline);
 			return Regex.Replace(s, @"\bN'", "'");

@@ -46,7 +46,7 @@ namespace VELNOLIA.Passport.DataAccess
             paramSubSystemID = new SqlParameter();
             paramSubSystemID.ParameterName = "@SubSystemID";
             paramSubSystemID.SqlDbType = SqlDbType.VarChar;
-            paramSubSystemID.Size =1;
+            paramSubSystemID.Size =6;
             paramSubSystemID.Direction = ParameterDirection.Input;
             paramSubSystemID.Value  = System.DBNull.Value;
             sqlComm.Parameters.Add(paramSubSystemID);

@@ -54,7 +54,7 @@ namespace VELNOLIA.Passport.DataAccess
 			paramSubSystemID = new SqlParameter();
 			paramSubSystemID.ParameterName = "@SubSystemID";
 			paramSubSystemID.SqlDbType = SqlDbType.VarChar;
-			paramSubSystemID.Size = ((System.Int32)(1));
+			paramSubSystemID.Size = ((System.Int32)(6));
 			paramSubSystemID.Direction = ParameterDirection.Input;
 			paramSubSystemID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramSubSystemID);

@@ -40,7 +40,7 @@ namespace VELNOLIA.Passport.DataAccess
 			paramSubSystemID=new SqlParameter();
 			paramSubSystemID.ParameterName="@SubSystemID";
 			paramSubSystemID.SqlDbType=System.Data.SqlDbType.VarChar;
-			paramSubSystemID.Size=1;
+			paramSubSystemID.Size=6;
 			paramSubSystemID.Direction=System.Data.ParameterDirection.Input;
 			paramSubSystemID.Value=DBNull.Value;
 			sqlComm.Parameters.Add(paramSubSystemID);

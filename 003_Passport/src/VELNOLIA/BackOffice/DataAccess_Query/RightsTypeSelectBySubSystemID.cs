@@ -53,7 +53,7 @@ namespace VELNOLIA.Passport.DataAccess
 			this.paramSubSystemID = new SqlParameter();
 			this.paramSubSystemID.ParameterName = "@SubSystemID";
 			this.paramSubSystemID.SqlDbType = System.Data.SqlDbType.VarChar;
-			this.paramSubSystemID.Size = 1;
+			this.paramSubSystemID.Size = 6;
 			this.paramSubSystemID.Direction = System.Data.ParameterDirection.Input;
 
 			this.paramSubSystemID.Value = System.DBNull.Value;
