@@ -63,7 +63,7 @@ namespace SqlServerStandIn
 	class TdsConnection
 	{
 		// Chinese_PRC_CI_AS: LCID 0x0804, ignore case; code page 936
-		static readonly byte[] Collation = { 0x04, 0x08, 0x10, 0x00, 0x00 };
+		public static readonly byte[] Collation = { 0x04, 0x08, 0x10, 0x00, 0x00 };
 		readonly Stream stream;
 		readonly TSqlEngine engine;
 		int packetSize = 4096;
@@ -187,11 +187,11 @@ namespace SqlServerStandIn
 			w.Out.Write((byte)0xAD);
 			w.Out.Write((ushort)ack.Length);
 			w.Out.Write(ack.ToArray());
-			w.EnvChange(1, Encoding.Unicode, "master", "master");
+			w.EnvChange(1, "master", "master");
 			w.EnvChangeCollation(Collation);
 			if (requested >= 512 && requested <= 32767)
 				packetSize = requested;
-			w.EnvChange(4, Encoding.Unicode, packetSize.ToString(), "4096");
+			w.EnvChange(4, packetSize.ToString(), "4096");
 			w.Done(0xFD, 0, 0);
 			return w.ToArray();
 		}
@@ -445,7 +445,7 @@ namespace SqlServerStandIn
 			w.Write(Encoding.Unicode.GetBytes(s));
 		}
 
-		public void EnvChange(byte type, Encoding encoding, string newValue, string oldValue)
+		public void EnvChange(byte type, string newValue, string oldValue)
 		{
 			MemoryStream body = new MemoryStream();
 			BinaryWriter b = new BinaryWriter(body);
@@ -554,7 +554,7 @@ namespace SqlServerStandIn
 				case "bit": Out.Write((byte)0x68); Out.Write((byte)1); break;
 				case "float": Out.Write((byte)0x6D); Out.Write((byte)8); break;
 				case "datetime": Out.Write((byte)0x6F); Out.Write((byte)8); break;
-				case "nvarchar": Out.Write((byte)0xE7); Out.Write((ushort)0xFFFF); Out.Write(new byte[] { 0x04, 0x08, 0x10, 0x00, 0x00 }); break;
+				case "nvarchar": Out.Write((byte)0xE7); Out.Write((ushort)0xFFFF); Out.Write(TdsConnection.Collation); break;
 				case "varbinary": Out.Write((byte)0xA5); Out.Write((ushort)0xFFFF); break;
 				default: Out.Write((byte)0x26); Out.Write((byte)IntSize(type)); break;
 			}
