@@ -72,6 +72,18 @@ namespace BackendTests
 		}
 
 		[Fact]
+		public void UserMstSelectByConditionsQuotedName()
+		{
+			AddSubSystem("Q24", 0);
+			UserMst user = AddUser("Q24", "O'Brien");
+			AddUser("Q24", "Brien");
+			UserMstSelectByConditions byName = new UserMstSelectByConditions { SubSystemID = "Q24", UserName = "O'Brien", PageSize = 10, CurrentPage = 1, SortBy = "UserID" };
+			DataTable found = byName.ExecuteDataTable();
+			Assert.Equal(user.UserID, Convert.ToInt32(((DataRow)Assert.Single(found.Rows))["UserID"]));
+			Assert.Equal(1, byName.TotalRecord);
+		}
+
+		[Fact]
 		public void LoginJob()
 		{
 			AddSubSystem("L15", 1);
@@ -158,7 +170,10 @@ namespace BackendTests
 			Rights write = AddRight("R18", "write");
 			Rights print = AddRight("R18", "print");
 			Rights elsewhere = AddRight("X18", "elsewhere");
-			Group group = AddGroup("R18", "writers", 0, 0);
+			Rights approve = AddRight("R18", "approve");
+			Group parent = AddGroup("R18", "managers", 0, 0);
+			GroupBiz.AddGroupRights(parent.GroupID, approve.RightID, 1);
+			Group group = AddGroup("R18", "writers", parent.GroupID, 0);
 			GroupBiz.AddGroupRights(group.GroupID, write.RightID, 1);
 			GroupBiz.AddGroupRights(group.GroupID, read.RightID, 1);
 			UserMstBiz.AddUserGroup(user.UserID, group.GroupID, 1);
@@ -169,8 +184,8 @@ namespace BackendTests
 
 			Assert.Equal(new[] { read.RightID, print.RightID }, RightIDs(UserMstBiz.GetRights(user.UserID, "R18")));
 			Assert.Equal(RightIDs(UserMstBiz.GetRights(user.UserID, "R18")), RightIDs(UserMstBiz.GetUserRights("R18", user.UserID)));
-			Assert.Equal(new[] { read.RightID, write.RightID }, RightIDs(UserMstBiz.GetInheritRights("R18", user.UserID)));
-			Assert.Equal(new[] { read.RightID, write.RightID, print.RightID }, RightIDs(UserMstBiz.GetAllRights("R18", user.UserID)));
+			Assert.Equal(new[] { read.RightID, write.RightID, approve.RightID }, RightIDs(UserMstBiz.GetInheritRights("R18", user.UserID)));
+			Assert.Equal(new[] { read.RightID, write.RightID, print.RightID, approve.RightID }, RightIDs(UserMstBiz.GetAllRights("R18", user.UserID)));
 			UserMstBiz.RemoveUserRights(user.UserID, print.RightID);
 			Assert.Equal(new[] { read.RightID }, RightIDs(UserMstBiz.GetRights(user.UserID, "R18")));
 

@@ -283,15 +283,22 @@ CREATE PROCEDURE [dbo].[GetUserAllRights]
 	@SubSystemID varchar(6),
 	@UserID int
 AS
-	-- the rights given directly and those through the groups
+	-- the rights given directly and those through the groups and the groups above them
+	WITH [Ancestors] ([GroupID], [ParentGroupID]) AS (
+		SELECT g.[GroupID], g.[ParentGroupID] FROM [dbo].[Group] g
+		INNER JOIN [dbo].[User_Group] ug ON ug.[GroupID] = g.[GroupID] WHERE ug.[UserID] = @UserID
+		UNION ALL
+		SELECT g.[GroupID], g.[ParentGroupID] FROM [dbo].[Group] g
+		INNER JOIN [Ancestors] a ON g.[GroupID] = a.[ParentGroupID]
+	)
 	SELECT r.* FROM [dbo].[Rights] r
 	INNER JOIN [dbo].[User_Rights] ur ON ur.[RightID] = r.[RightID]
 	WHERE ur.[UserID] = @UserID AND r.[SubSystemID] = @SubSystemID
 	UNION
 	SELECT r.* FROM [dbo].[Rights] r
 	INNER JOIN [dbo].[Right_Group] rg ON rg.[RightID] = r.[RightID]
-	INNER JOIN [dbo].[User_Group] ug ON ug.[GroupID] = rg.[GroupID]
-	WHERE ug.[UserID] = @UserID AND r.[SubSystemID] = @SubSystemID;
+	INNER JOIN [Ancestors] a ON a.[GroupID] = rg.[GroupID]
+	WHERE r.[SubSystemID] = @SubSystemID;
 GO
 
 CREATE PROCEDURE [dbo].[GetUserGroups]
@@ -308,11 +315,18 @@ CREATE PROCEDURE [dbo].[GetUserInheritRights]
 	@SubSystemID varchar(6),
 	@UserID int
 AS
-	-- the rights the user has through the groups it belongs to
+	-- the rights the user has through the groups it belongs to and the groups above them
+	WITH [Ancestors] ([GroupID], [ParentGroupID]) AS (
+		SELECT g.[GroupID], g.[ParentGroupID] FROM [dbo].[Group] g
+		INNER JOIN [dbo].[User_Group] ug ON ug.[GroupID] = g.[GroupID] WHERE ug.[UserID] = @UserID
+		UNION ALL
+		SELECT g.[GroupID], g.[ParentGroupID] FROM [dbo].[Group] g
+		INNER JOIN [Ancestors] a ON g.[GroupID] = a.[ParentGroupID]
+	)
 	SELECT DISTINCT r.* FROM [dbo].[Rights] r
 	INNER JOIN [dbo].[Right_Group] rg ON rg.[RightID] = r.[RightID]
-	INNER JOIN [dbo].[User_Group] ug ON ug.[GroupID] = rg.[GroupID]
-	WHERE ug.[UserID] = @UserID AND r.[SubSystemID] = @SubSystemID;
+	INNER JOIN [Ancestors] a ON a.[GroupID] = rg.[GroupID]
+	WHERE r.[SubSystemID] = @SubSystemID;
 GO
 
 CREATE PROCEDURE [dbo].[GetUserRights]
@@ -906,6 +920,8 @@ AS
 	SET @TotalPage = (@TotalRecord + @PageSize - 1) / @PageSize;
 	SET @Skip = (@CurrentPage - 1) * @PageSize;
 	SET @Take = @PageSize;
+	SET @UserName = REPLACE(@UserName, '''', '''''');
+	SET @EMail = REPLACE(@EMail, '''', '''''');
 	EXEC('SELECT * FROM [dbo].[UserMst] WHERE [SubSystemID] = ''' + @SubSystemID + ''''
 		+ ' AND (''' + @UserName + ''' = '''' OR [UserName] = ''' + @UserName + ''')'
 		+ ' AND (''' + @EMail + ''' = '''' OR [EMail] = ''' + @EMail + ''')'
