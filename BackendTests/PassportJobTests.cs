@@ -75,12 +75,16 @@ namespace BackendTests
 		public void UserMstSelectByConditionsQuotedName()
 		{
 			AddSubSystem("Q24", 0);
-			UserMst user = AddUser("Q24", "O'Brien");
+			UserMst user = new UserMst { SubSystemID = "Q24", UserName = "O'Brien", TrueName = "True O'Brien", EMail = "o'b@q24.example" };
+			UserMstBiz.AddUserMst(user);
 			AddUser("Q24", "Brien");
 			UserMstSelectByConditions byName = new UserMstSelectByConditions { SubSystemID = "Q24", UserName = "O'Brien", PageSize = 10, CurrentPage = 1, SortBy = "UserID" };
 			DataTable found = byName.ExecuteDataTable();
 			Assert.Equal(user.UserID, Convert.ToInt32(((DataRow)Assert.Single(found.Rows))["UserID"]));
 			Assert.Equal(1, byName.TotalRecord);
+			UserMstSelectByConditions byEMail = new UserMstSelectByConditions { SubSystemID = "Q24", EMail = "o'b@q24.example", PageSize = 10, CurrentPage = 1, SortBy = "UserID" };
+			Assert.Equal(user.UserID, Convert.ToInt32(((DataRow)Assert.Single(byEMail.ExecuteDataTable().Rows))["UserID"]));
+			Assert.Equal(1, byEMail.TotalRecord);
 		}
 
 		[Fact]

@@ -245,7 +245,7 @@ namespace SqlServerStandIn
 		{
 			SqliteCommand command = db.CreateCommand();
 			command.CommandText = Translate(sql);
-			foreach (string name in Regex.Matches(command.CommandText, @"@\w+").Cast<Match>().Select(x => x.Value).Distinct())
+			foreach (string name in Regex.Matches(command.CommandText, @"'(?:[^']|'')*'|@\w+").Cast<Match>().Select(x => x.Value).Where(x => x[0] == '@').Distinct())
 			{
 				Variable v;
 				if (!scope.TryGetValue(name, out v))
