@@ -117,6 +117,9 @@ namespace BackendTests
 			DataRow log = (DataRow)Assert.Single(UserLogInfoBiz.GetUserLogInfoByUserID(user.UserID).Rows);
 			Assert.Equal("L15", log["SubSystemID"]);
 			Assert.Equal("127.0.0.1", log["LogIP"]);
+			Assert.Equal("登录成功", log["Description"]);
+			Assert.Equal(10003, host.Login("L15", "carol", "wrong"));
+			Assert.Contains("登录失败", UserLogInfoBiz.GetUserLogInfoByUserID(user.UserID).Select().Select(row => row["Description"]));
 			Assert.Equal(new[] { right.RightID }, RightIDs(host.ReadCertifyPool("L15", user.UserID)));
 		}
 

@@ -300,7 +300,7 @@ namespace VELNOLIA.Passport
 			objUserMst = GetUserMstByUserName(SubSystemID, UserName);
 			
 			//declare log description
-			string Description = "腎翹囮啖";
+			string Description = "登录失败";
 			
 			if (objUserMst.IsEmpty)
 			{//if the user entity is empty
@@ -315,7 +315,7 @@ namespace VELNOLIA.Passport
 				//declare err code
 				ResultCode = 0;
 				
-				Description = "腎翹傖髡";
+				Description = "登录成功";
 				result = true;
 				objUserMst.LastLoginTime = DateTime.Now;
 				objUserMst.Visitation = objUserMst.Visitation + 1;
