@@ -16,7 +16,7 @@ namespace VELNOLIA.Business
             objBusOwners.ID = objAction.ID;
         }
 
-        //  Built-in function: SelectAll
+        // Select all BusOwners
         public static System.Data.DataTable GetAllBusOwners()
         {
             BusOwnersSelectAll objAction = new BusOwnersSelectAll();
