@@ -82,8 +82,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramPageSize = new SqlParameter();
 			paramPageSize.ParameterName = "@PageSize";
 			paramPageSize.SqlDbType = SqlDbType.Int;
-			paramPageSize.Precision = ((System.Byte)(10));
-			paramPageSize.Scale = ((System.Byte)(0));
+			paramPageSize.Precision = 10;
+			paramPageSize.Scale = 0;
 			paramPageSize.Direction = ParameterDirection.Input;
 			paramPageSize.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramPageSize);
@@ -92,8 +92,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramCurrentPage = new SqlParameter();
 			paramCurrentPage.ParameterName = "@CurrentPage";
 			paramCurrentPage.SqlDbType = SqlDbType.Int;
-			paramCurrentPage.Precision = ((System.Byte)(10));
-			paramCurrentPage.Scale = ((System.Byte)(0));
+			paramCurrentPage.Precision = 10;
+			paramCurrentPage.Scale = 0;
 			paramCurrentPage.Direction = ParameterDirection.InputOutput;
 			paramCurrentPage.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramCurrentPage);
@@ -102,8 +102,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramTotalPage = new SqlParameter();
 			paramTotalPage.ParameterName = "@TotalPage";
 			paramTotalPage.SqlDbType = SqlDbType.Int;
-			paramTotalPage.Precision = ((System.Byte)(10));
-			paramTotalPage.Scale = ((System.Byte)(0));
+			paramTotalPage.Precision = 10;
+			paramTotalPage.Scale = 0;
 			paramTotalPage.Direction = ParameterDirection.InputOutput;
 			paramTotalPage.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramTotalPage);
@@ -112,8 +112,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramTotalRecord = new SqlParameter();
 			paramTotalRecord.ParameterName = "@TotalRecord";
 			paramTotalRecord.SqlDbType = SqlDbType.Int;
-			paramTotalRecord.Precision = ((System.Byte)(10));
-			paramTotalRecord.Scale = ((System.Byte)(0));
+			paramTotalRecord.Precision = 10;
+			paramTotalRecord.Scale = 0;
 			paramTotalRecord.Direction = ParameterDirection.InputOutput;
 			paramTotalRecord.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramTotalRecord);

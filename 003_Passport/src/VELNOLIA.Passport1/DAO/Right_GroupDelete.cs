@@ -61,8 +61,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramGroupID = new SqlParameter();
 			paramGroupID.ParameterName = "@GroupID";
 			paramGroupID.SqlDbType = SqlDbType.Int;
-			paramGroupID.Precision = ((System.Byte)(10));
-			paramGroupID.Scale = ((System.Byte)(0));
+			paramGroupID.Precision = 10;
+			paramGroupID.Scale = 0;
 			paramGroupID.Direction = ParameterDirection.Input;
 			paramGroupID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramGroupID);
@@ -71,8 +71,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramRightID = new SqlParameter();
 			paramRightID.ParameterName = "@RightID";
 			paramRightID.SqlDbType = SqlDbType.Int;
-			paramRightID.Precision = ((System.Byte)(10));
-			paramRightID.Scale = ((System.Byte)(0));
+			paramRightID.Precision = 10;
+			paramRightID.Scale = 0;
 			paramRightID.Direction = ParameterDirection.Input;
 			paramRightID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramRightID);

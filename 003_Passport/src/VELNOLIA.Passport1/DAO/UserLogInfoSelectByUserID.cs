@@ -54,8 +54,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramUserID = new SqlParameter();
 			paramUserID.ParameterName = "@UserID";
 			paramUserID.SqlDbType = SqlDbType.Int;
-			paramUserID.Precision = ((System.Byte)(10));
-			paramUserID.Scale = ((System.Byte)(0));
+			paramUserID.Precision = 10;
+			paramUserID.Scale = 0;
 			paramUserID.Direction = ParameterDirection.Input;
 			paramUserID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramUserID);

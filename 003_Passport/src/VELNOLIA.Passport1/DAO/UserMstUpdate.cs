@@ -236,8 +236,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramUserID = new SqlParameter();
 			paramUserID.ParameterName = "@UserID";
 			paramUserID.SqlDbType = SqlDbType.Int;
-			paramUserID.Precision = ((System.Byte)(10));
-			paramUserID.Scale = ((System.Byte)(0));
+			paramUserID.Precision = 10;
+			paramUserID.Scale = 0;
 			paramUserID.Direction = ParameterDirection.Input;
 			paramUserID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramUserID);
@@ -255,8 +255,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramCompanyID = new SqlParameter();
 			paramCompanyID.ParameterName = "@CompanyID";
 			paramCompanyID.SqlDbType = SqlDbType.Int;
-			paramCompanyID.Precision = ((System.Byte)(10));
-			paramCompanyID.Scale = ((System.Byte)(0));
+			paramCompanyID.Precision = 10;
+			paramCompanyID.Scale = 0;
 			paramCompanyID.Direction = ParameterDirection.Input;
 			paramCompanyID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramCompanyID);
@@ -319,8 +319,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramVisitation = new SqlParameter();
 			paramVisitation.ParameterName = "@Visitation";
 			paramVisitation.SqlDbType = SqlDbType.Int;
-			paramVisitation.Precision = ((System.Byte)(10));
-			paramVisitation.Scale = ((System.Byte)(0));
+			paramVisitation.Precision = 10;
+			paramVisitation.Scale = 0;
 			paramVisitation.Direction = ParameterDirection.Input;
 			paramVisitation.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramVisitation);
@@ -330,7 +330,7 @@ namespace VELNOLIA.Passport.DataAccess
 			paramLastLoginTime.ParameterName = "@LastLoginTime";
 			paramLastLoginTime.SqlDbType = SqlDbType.DateTime;
 			paramLastLoginTime.Size = ((System.Int32)(16));
-			paramLastLoginTime.Scale = ((System.Byte)(3));
+			paramLastLoginTime.Scale = 3;
 			paramLastLoginTime.Direction = ParameterDirection.Input;
 			paramLastLoginTime.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramLastLoginTime);
@@ -340,7 +340,7 @@ namespace VELNOLIA.Passport.DataAccess
 			paramSystemFlag.ParameterName = "@SystemFlag";
 			paramSystemFlag.SqlDbType = SqlDbType.BigInt;
 			paramSystemFlag.Size = ((System.Int32)(8));
-			paramSystemFlag.Scale = ((System.Byte)(0));
+			paramSystemFlag.Scale = 0;
 			paramSystemFlag.Direction = ParameterDirection.Input;
 			paramSystemFlag.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramSystemFlag);
@@ -349,8 +349,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramAdminFlag = new SqlParameter();
 			paramAdminFlag.ParameterName = "@AdminFlag";
 			paramAdminFlag.SqlDbType = SqlDbType.SmallInt;
-			paramAdminFlag.Precision = ((System.Byte)(5));
-			paramAdminFlag.Scale = ((System.Byte)(0));
+			paramAdminFlag.Precision = 5;
+			paramAdminFlag.Scale = 0;
 			paramAdminFlag.Direction = ParameterDirection.Input;
 			paramAdminFlag.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramAdminFlag);
@@ -359,8 +359,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramStatus = new SqlParameter();
 			paramStatus.ParameterName = "@Status";
 			paramStatus.SqlDbType = SqlDbType.SmallInt;
-			paramStatus.Precision = ((System.Byte)(5));
-			paramStatus.Scale = ((System.Byte)(0));
+			paramStatus.Precision = 5;
+			paramStatus.Scale = 0;
 			paramStatus.Direction = ParameterDirection.Input;
 			paramStatus.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramStatus);
@@ -442,7 +442,7 @@ namespace VELNOLIA.Passport.DataAccess
 			paramCreateTime.ParameterName = "@CreateTime";
 			paramCreateTime.SqlDbType = SqlDbType.DateTime;
 			paramCreateTime.Size = ((System.Int32)(16));
-			paramCreateTime.Scale = ((System.Byte)(3));
+			paramCreateTime.Scale = 3;
 			paramCreateTime.Direction = ParameterDirection.Input;
 			paramCreateTime.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramCreateTime);
@@ -451,8 +451,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramCreateUser = new SqlParameter();
 			paramCreateUser.ParameterName = "@CreateUser";
 			paramCreateUser.SqlDbType = SqlDbType.Int;
-			paramCreateUser.Precision = ((System.Byte)(10));
-			paramCreateUser.Scale = ((System.Byte)(0));
+			paramCreateUser.Precision = 10;
+			paramCreateUser.Scale = 0;
 			paramCreateUser.Direction = ParameterDirection.Input;
 			paramCreateUser.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramCreateUser);
@@ -462,7 +462,7 @@ namespace VELNOLIA.Passport.DataAccess
 			paramUpdateTime.ParameterName = "@UpdateTime";
 			paramUpdateTime.SqlDbType = SqlDbType.DateTime;
 			paramUpdateTime.Size = ((System.Int32)(16));
-			paramUpdateTime.Scale = ((System.Byte)(3));
+			paramUpdateTime.Scale = 3;
 			paramUpdateTime.Direction = ParameterDirection.Input;
 			paramUpdateTime.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramUpdateTime);
@@ -471,8 +471,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramUpdateUser = new SqlParameter();
 			paramUpdateUser.ParameterName = "@UpdateUser";
 			paramUpdateUser.SqlDbType = SqlDbType.Int;
-			paramUpdateUser.Precision = ((System.Byte)(10));
-			paramUpdateUser.Scale = ((System.Byte)(0));
+			paramUpdateUser.Precision = 10;
+			paramUpdateUser.Scale = 0;
 			paramUpdateUser.Direction = ParameterDirection.Input;
 			paramUpdateUser.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramUpdateUser);
@@ -481,8 +481,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramUserGrade = new SqlParameter();
 			paramUserGrade.ParameterName = "@UserGrade";
 			paramUserGrade.SqlDbType = SqlDbType.SmallInt;
-			paramUserGrade.Precision = ((System.Byte)(5));
-			paramUserGrade.Scale = ((System.Byte)(0));
+			paramUserGrade.Precision = 5;
+			paramUserGrade.Scale = 0;
 			paramUserGrade.Direction = ParameterDirection.Input;
 			paramUserGrade.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramUserGrade);

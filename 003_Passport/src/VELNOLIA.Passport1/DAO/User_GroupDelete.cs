@@ -61,8 +61,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramUserID = new SqlParameter();
 			paramUserID.ParameterName = "@UserID";
 			paramUserID.SqlDbType = SqlDbType.Int;
-			paramUserID.Precision = ((System.Byte)(10));
-			paramUserID.Scale = ((System.Byte)(0));
+			paramUserID.Precision = 10;
+			paramUserID.Scale = 0;
 			paramUserID.Direction = ParameterDirection.Input;
 			paramUserID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramUserID);
@@ -71,8 +71,8 @@ namespace VELNOLIA.Passport.DataAccess
 			paramGroupID = new SqlParameter();
 			paramGroupID.ParameterName = "@GroupID";
 			paramGroupID.SqlDbType = SqlDbType.Int;
-			paramGroupID.Precision = ((System.Byte)(10));
-			paramGroupID.Scale = ((System.Byte)(0));
+			paramGroupID.Precision = 10;
+			paramGroupID.Scale = 0;
 			paramGroupID.Direction = ParameterDirection.Input;
 			paramGroupID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(paramGroupID);

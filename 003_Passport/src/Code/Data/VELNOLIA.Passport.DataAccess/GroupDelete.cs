@@ -56,8 +56,8 @@ namespace VELNOLIA.Passport.DataAccess
 			this.paramGroupID = new SqlParameter();
 			this.paramGroupID.ParameterName = "@GroupID";
 			this.paramGroupID.SqlDbType = SqlDbType.Int;
-			this.paramGroupID.Precision = ((System.Byte)(10));
-			this.paramGroupID.Scale = ((System.Byte)(0));
+			this.paramGroupID.Precision = 10;
+			this.paramGroupID.Scale = 0;
 			this.paramGroupID.Direction = ParameterDirection.Input;
             this.paramGroupID.Value = DBNull.Value;
 			sqlComm.Parameters.Add(this.paramGroupID);
