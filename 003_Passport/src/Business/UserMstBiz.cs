@@ -342,8 +342,6 @@ namespace VELNOLIA.Passport
 			//update user rights pool if logon successfully
 			if (result && HttpContext.Current != null)
 			{
-				//get user rights
-				DataTable dtRights=GetAllRights(SubSystemID, objUserMst.UserID);
 				//Update rights file
 				WriteCertifyPool(SubSystemID, objUserMst.UserID);
 			}
